@@ -23,6 +23,15 @@ namespace ADMS15
         // SSID選択欄
         private ComboBox[] CallsignSsIdArray = new ComboBox[34];
 
+        // 表示中フラグ
+        private int setDisplayFlag;
+
+        // 呼び出し元のDataForm
+        private DataForm cDataForm;
+
+        // データベース
+        private System.Data.DataSet db;
+
         /// <summary>
         /// Parameterless constructor: it skips InitializeComponent, so no controls are created and
         /// the form has no database.

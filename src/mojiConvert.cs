@@ -1,0 +1,9 @@
+namespace ADMS15
+{
+    /// <summary>
+    ///     mojiConvertのクラス
+    /// </summary>
+    public class mojiConvert
+    {
+    }
+}
