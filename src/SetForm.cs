@@ -18,10 +18,10 @@ namespace ADMS15
         private System.Resources.ResourceManager resources = new System.Resources.ResourceManager("ADMS15.Strings", typeof(DataForm).Assembly);
 
         // コールサイン入力欄
-        private TextBox[] CallsignCodeArray = new TextBox[34];
+        private TextBox[] CallsignCodeArray = new TextBox[(int)CallsignCtrls.E_CALLSIGN_MAX];
 
         // SSID選択欄
-        private ComboBox[] CallsignSsIdArray = new ComboBox[34];
+        private ComboBox[] CallsignSsIdArray = new ComboBox[(int)CallsignCtrls.E_CALLSIGN_MAX];
 
         // 表示中フラグ
         private int setDisplayFlag;
